@@ -82,7 +82,7 @@ partial class Form2
         // 
         btnTest.Location = new Point(245, 41);
         btnTest.Name = "btnTest";
-        btnTest.Size = new Size(75, 23);
+        btnTest.Size = new Size(75, 25);
         btnTest.TabIndex = 4;
         btnTest.Text = "Test";
         btnTest.UseVisualStyleBackColor = true;

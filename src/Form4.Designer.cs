@@ -59,7 +59,7 @@ partial class Form4
         // 
         btnStart.Location = new Point(70, 41);
         btnStart.Name = "btnStart";
-        btnStart.Size = new Size(75, 23);
+        btnStart.Size = new Size(75, 25);
         btnStart.TabIndex = 2;
         btnStart.Text = "Start";
         btnStart.UseVisualStyleBackColor = true;
@@ -69,7 +69,7 @@ partial class Form4
         // 
         btnStop.Location = new Point(158, 41);
         btnStop.Name = "btnStop";
-        btnStop.Size = new Size(75, 23);
+        btnStop.Size = new Size(75, 25);
         btnStop.TabIndex = 3;
         btnStop.Text = "Stop";
         btnStop.UseVisualStyleBackColor = true;
@@ -79,7 +79,7 @@ partial class Form4
         // 
         btnRestart.Location = new Point(245, 41);
         btnRestart.Name = "btnRestart";
-        btnRestart.Size = new Size(75, 23);
+        btnRestart.Size = new Size(75, 25);
         btnRestart.TabIndex = 4;
         btnRestart.Text = "Restart";
         btnRestart.UseVisualStyleBackColor = true;

@@ -109,7 +109,7 @@ partial class Form5
         // 
         labelError.AutoSize = true;
         labelError.ForeColor = Color.Red;
-        labelError.Location = new Point(12, 77);
+        labelError.Location = new Point(12, 72);
         labelError.Name = "labelError";
         labelError.Size = new Size(0, 15);
         labelError.TabIndex = 8;
@@ -117,9 +117,9 @@ partial class Form5
         // 
         // btnSave
         // 
-        btnSave.Location = new Point(237, 73);
+        btnSave.Location = new Point(237, 95);
         btnSave.Name = "btnSave";
-        btnSave.Size = new Size(75, 23);
+        btnSave.Size = new Size(75, 25);
         btnSave.TabIndex = 9;
         btnSave.Text = "Save";
         btnSave.UseVisualStyleBackColor = true;
@@ -127,9 +127,9 @@ partial class Form5
         // 
         // btnCancel
         // 
-        btnCancel.Location = new Point(318, 73);
+        btnCancel.Location = new Point(318, 95);
         btnCancel.Name = "btnCancel";
-        btnCancel.Size = new Size(75, 23);
+        btnCancel.Size = new Size(75, 25);
         btnCancel.TabIndex = 10;
         btnCancel.Text = "Cancel";
         btnCancel.UseVisualStyleBackColor = true;
@@ -141,7 +141,7 @@ partial class Form5
         AutoScaleDimensions = new SizeF(7F, 15F);
         AutoScaleMode = AutoScaleMode.Font;
         CancelButton = btnCancel;
-        ClientSize = new Size(405, 108);
+        ClientSize = new Size(405, 132);
         Controls.Add(btnCancel);
         Controls.Add(btnSave);
         Controls.Add(labelError);
