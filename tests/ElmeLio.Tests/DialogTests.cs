@@ -78,7 +78,7 @@ namespace ElmeLio.Tests
         [Fact]
         public void EditRelayLoadsAndSavesDesktopAgentRelays()
         {
-            Set(Ada, "Installer", "ada.exe");
+            Set(AdaCommon, "Installer", "ada.exe");
             Set(AdaEngine, "TX_Relay", "relay1.example");
             Set(AdaEngine, "TX_Relay_Port", 3333);
 
@@ -130,7 +130,7 @@ namespace ElmeLio.Tests
         [Fact]
         public void EditRelayWritesNothingForABadPortOrNoAddress()
         {
-            Set(Ada, "Installer", "ada.exe");
+            Set(AdaCommon, "Installer", "ada.exe");
             Set(AdaEngine, "TX_Relay", "relay1.example");
             Set(AdaEngine, "TX_Relay_Port", 3333);
 

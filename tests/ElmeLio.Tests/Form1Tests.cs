@@ -17,9 +17,9 @@ namespace ElmeLio.Tests
         [Fact]
         public void DesktopAgentFillsFieldsFromAdaKeys()
         {
-            Set(Ada, "Installer", "ada-3.2.1-en.pelnonia.exe");
-            Set(Ada, "BaseDir", @"C:\Program Files (x86)\Automatos\Desktop Agent");
-            Set(Ada, "MachineID", new byte[] { 0x0A, 0xBC, 0x01 });
+            Set(AdaCommon, "Installer", "ada-3.2.1-en.pelnonia.exe");
+            Set(AdaCommon, "BaseDir", @"C:\Program Files (x86)\Automatos\Desktop Agent");
+            Set(AdaCommon, "MachineID", new byte[] { 0x0A, 0xBC, 0x01 });
             Set(AdaEngine, "TX_Relay", "relay1.example");
             Set(AdaEngine, "TX_Relay_Port", 3333);
             Set(Uninstall + "{BE5A2173-09A1-47A0-AB55-E622FEBC0C2D}", "DisplayVersion", "1.8.0");
@@ -70,7 +70,7 @@ namespace ElmeLio.Tests
         [Fact]
         public void ShowsUptimeOfRunningProcessesAndNAOtherwise()
         {
-            Set(Ada, "Installer", "ada.exe");
+            Set(AdaCommon, "Installer", "ada.exe");
             string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
             string aengine = Path.Combine(dir, "aengine");
             File.Copy("/bin/sleep", aengine); // Keeps its execute bit
@@ -95,7 +95,7 @@ namespace ElmeLio.Tests
         [Fact]
         public void RefreshesEverySecondOnlyWhileTheControlProgramExists()
         {
-            Set(Ada, "Installer", "ada.exe");
+            Set(AdaCommon, "Installer", "ada.exe");
             Set(AdaEngine, "TX_Relay", "old.example");
             string workDir = Environment.CurrentDirectory;
             Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;

@@ -10,7 +10,7 @@ namespace ElmeLio.Tests
     // Each test writes its own values into Mono's registry, in the fresh folder that MONO_REGISTRY_PATH names
     internal static class TestRegistry
     {
-        public const string Ada = @"Automatos\Ada\Common\3.0";
+        public const string AdaCommon = @"Automatos\Ada\Common\3.0";
         public const string AdaEngine = @"Automatos\Ada\Engine\3.0";
         public const string AsaEngine = @"Automatos\Asa\Engine\3.0";
         public const string Uninstall = @"Microsoft\Windows\CurrentVersion\Uninstall\";
