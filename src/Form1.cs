@@ -39,7 +39,7 @@ namespace ElmeLio
             
             if (File.Exists(adaControlPath) || File.Exists(asaControlPath))
             {
-                CarregarValores(); // Check Agent and Services
+                CarregarValores(false); // Check Agent and Services, with no error box every second
             }
         }
 
@@ -83,7 +83,7 @@ namespace ElmeLio
             }
         }
 
-        private void CarregarValores()
+        private void CarregarValores(bool showNotDetected = true)
         {
             if (Environment.Is64BitOperatingSystem)
             {
@@ -413,7 +413,7 @@ namespace ElmeLio
                         textAauinstallerProccessUptime.Text = aauinstallerProcessUptime;
                         textAsrcseProccessUptime.Text = asrcseProcessUptime;
 
-                        MessageBox.Show("Agent not detected!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        if (showNotDetected) MessageBox.Show("Agent not detected!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
                 // Updates all the labels with the service statuses

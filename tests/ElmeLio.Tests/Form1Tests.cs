@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using static ElmeLio.Tests.TestRegistry;
@@ -110,6 +111,25 @@ namespace ElmeLio.Tests
                     File.WriteAllText(@"C:\Program Files (x86)\Automatos\Desktop Agent\adacontrol.exe", "");
                     PumpFor(form, TimeSpan.FromSeconds(1.5));
                     Assert.Equal("new.example", Field(form, "textRelayPrimAddress"));
+
+                    // The agent's values vanish while its control program stays: the fields say so, with no error box each second
+                    Reset();
+                    int boxes = 0;
+                    using (Timer closer = new Timer { Interval = 100 })
+                    {
+                        closer.Tick += (s, e) =>
+                        {
+                            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != form).ToArray())
+                            {
+                                boxes++;
+                                box.Close();
+                            }
+                        };
+                        closer.Start();
+                        PumpFor(form, TimeSpan.FromSeconds(2.5));
+                    }
+                    Assert.Equal("Not detected", Field(form, "textAgentVersion"));
+                    Assert.Equal(0, boxes);
                 }
             }
             finally
