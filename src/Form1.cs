@@ -477,7 +477,7 @@ namespace ElmeLio
 
         private void label11_Click(object sender, EventArgs e)
         {
-            form2 ??= new Form2();
+            if (form2 == null || form2.IsDisposed) form2 = new Form2();
             form2.Show();
         }
 
