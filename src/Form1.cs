@@ -135,10 +135,10 @@ namespace ElmeLio
                 // Read Secure Remote Control Server (ASRCS)
                 string asrcsVersion = LerValorChaveRegistro(@"SOFTWARE\WOW6432Node\Microsoft\Windows\CurrentVersion\Uninstall\{E0DA9F2A-46D0-47A2-B3E0-0025046B2C80}", "DisplayVersion");
                 if (string.IsNullOrEmpty(asrcsVersion)) asrcsVersion = "Not Installed";
-                string asraPort = LerValorChaveRegistro(@"SOFTWARE\WOW6432Node\Automatos\Secure Remote Control\Server", "ConnPort");
+                string asrcsPort = LerValorChaveRegistro(@"SOFTWARE\WOW6432Node\Automatos\Secure Remote Control\Server", "ConnPort");
 
                 int asrcsPortA;
-                if (int.TryParse(asraPort, out asrcsPortA))
+                if (int.TryParse(asrcsPort, out asrcsPortA))
                     asrcsPortA += 1; // Increments the port value
                 else
                     asrcsPortA = 0; // Default value if the conversion fails
@@ -163,13 +163,13 @@ namespace ElmeLio
                 string rasNotifyTimeout = LerValorChaveRegistro(@"SOFTWARE\WOW6432Node\ISL Online\ISL AlwaysOn", "notify_timeout");
 
                 // Get service statuses
-                string textAdaServiceStatus2 = GetServiceStatus("AutomatosDesktopAgent");
-                string textAsaServiceStatus = GetServiceStatus("AutomatosServerAgent");
-                string textRelayServiceStatus = GetServiceStatus("AutomatosRelay");
-                string textAauServiceStatus = GetServiceStatus("Automatos Auto Update");
-                string textAsuServiceStatus2 = GetServiceStatus("Uninstall");
-                string textAsrcsServiceStatus = GetServiceStatus("asrcs");
-                string textSraServiceStatus = GetServiceStatus("isl_always_on");
+                string adaServiceStatus = GetServiceStatus("AutomatosDesktopAgent");
+                string asaServiceStatus = GetServiceStatus("AutomatosServerAgent");
+                string relayServiceStatus = GetServiceStatus("AutomatosRelay");
+                string aauServiceStatus = GetServiceStatus("Automatos Auto Update");
+                string asuServiceStatus = GetServiceStatus("Uninstall");
+                string asrcsServiceStatus = GetServiceStatus("asrcs");
+                string sraServiceStatus = GetServiceStatus("isl_always_on");
 
                 // Get process uptime
                 string aengineProcessUptime = GetProcessUptime("aengine");
@@ -220,7 +220,7 @@ namespace ElmeLio
 
                     // Software Agent Remote Access
                     textAsrcsVersion.Text = asrcsVersion;
-                    textAsrcsPort.Text = asraPort;
+                    textAsrcsPort.Text = asrcsPort;
                     textAsrcsPortA.Text = asrcsPortA.ToString();
                     textAsrcsLorVerbosity.Text = asrcsLorVerbosity;
 
@@ -234,13 +234,13 @@ namespace ElmeLio
                     textSraTimeout.Text = rasNotifyTimeout;
 
                     // Updates all the labels with the service statuses
-                    textAdaServiceStatus.Text = textAdaServiceStatus2;
-                    this.textAsrcsServiceStatus.Text = textAsrcsServiceStatus;
-                    this.textRelayServiceStatus.Text = textRelayServiceStatus;
-                    this.textAauServiceStatus.Text = textAauServiceStatus;
-                    textAsuServiceStatus.Text = textAsuServiceStatus2;
-                    this.textSraServiceStatus.Text = textSraServiceStatus;
-                    this.textAsaServiceStatus.Text = textAsaServiceStatus;
+                    textAdaServiceStatus.Text = adaServiceStatus;
+                    this.textAsrcsServiceStatus.Text = asrcsServiceStatus;
+                    this.textRelayServiceStatus.Text = relayServiceStatus;
+                    this.textAauServiceStatus.Text = aauServiceStatus;
+                    textAsuServiceStatus.Text = asuServiceStatus;
+                    this.textSraServiceStatus.Text = sraServiceStatus;
+                    this.textAsaServiceStatus.Text = asaServiceStatus;
 
                     // Updates processes uptime
                     textAengineProccessUptime.Text = aengineProcessUptime;
@@ -313,7 +313,7 @@ namespace ElmeLio
 
                         // Software Agent Remote Access
                         textAsrcsVersion.Text = asrcsVersion;
-                        textAsrcsPort.Text = asraPort;
+                        textAsrcsPort.Text = asrcsPort;
                         textAsrcsPortA.Text = asrcsPortA.ToString();
                         textAsrcsLorVerbosity.Text = asrcsLorVerbosity;
 
@@ -327,13 +327,13 @@ namespace ElmeLio
                         textSraTimeout.Text = rasNotifyTimeout;
 
                         // Updates all the labels with the service statuses
-                        textAdaServiceStatus.Text = textAdaServiceStatus2;
-                        this.textAsrcsServiceStatus.Text = textAsrcsServiceStatus;
-                        this.textRelayServiceStatus.Text = textRelayServiceStatus;
-                        this.textAauServiceStatus.Text = textAauServiceStatus;
-                        textAsuServiceStatus.Text = textAsuServiceStatus2;
-                        this.textSraServiceStatus.Text = textSraServiceStatus;
-                        this.textAsaServiceStatus.Text = textAsaServiceStatus;
+                        textAdaServiceStatus.Text = adaServiceStatus;
+                        this.textAsrcsServiceStatus.Text = asrcsServiceStatus;
+                        this.textRelayServiceStatus.Text = relayServiceStatus;
+                        this.textAauServiceStatus.Text = aauServiceStatus;
+                        textAsuServiceStatus.Text = asuServiceStatus;
+                        this.textSraServiceStatus.Text = sraServiceStatus;
+                        this.textAsaServiceStatus.Text = asaServiceStatus;
 
                         // Updates processes uptime
                         textAengineProccessUptime.Text = aengineProcessUptime;
@@ -396,13 +396,13 @@ namespace ElmeLio
                         textSraTimeout.Text = "N/A";
 
                         // Updates all the labels with the service statuses
-                        textAdaServiceStatus.Text = textAdaServiceStatus2;
-                        this.textAsrcsServiceStatus.Text = textAsrcsServiceStatus;
-                        this.textRelayServiceStatus.Text = textRelayServiceStatus;
-                        this.textAauServiceStatus.Text = textAauServiceStatus;
-                        textAsuServiceStatus.Text = textAsuServiceStatus2;
-                        this.textSraServiceStatus.Text = textSraServiceStatus;
-                        this.textAsaServiceStatus.Text = textAsaServiceStatus;
+                        textAdaServiceStatus.Text = adaServiceStatus;
+                        this.textAsrcsServiceStatus.Text = asrcsServiceStatus;
+                        this.textRelayServiceStatus.Text = relayServiceStatus;
+                        this.textAauServiceStatus.Text = aauServiceStatus;
+                        textAsuServiceStatus.Text = asuServiceStatus;
+                        this.textSraServiceStatus.Text = sraServiceStatus;
+                        this.textAsaServiceStatus.Text = asaServiceStatus;
 
                         // Updates processes uptime
                         textAengineProccessUptime.Text = aengineProcessUptime;
@@ -417,13 +417,13 @@ namespace ElmeLio
                     }
                 }
                 // Updates all the labels with the service statuses
-                textAdaServiceStatus.Text = textAdaServiceStatus2;
-                this.textAsrcsServiceStatus.Text = textAsrcsServiceStatus;
-                this.textRelayServiceStatus.Text = textRelayServiceStatus;
-                this.textAauServiceStatus.Text = textAauServiceStatus;
-                textAsuServiceStatus.Text = textAsuServiceStatus2;
-                this.textSraServiceStatus.Text = textSraServiceStatus;
-                this.textAsaServiceStatus.Text = textAsaServiceStatus;
+                textAdaServiceStatus.Text = adaServiceStatus;
+                this.textAsrcsServiceStatus.Text = asrcsServiceStatus;
+                this.textRelayServiceStatus.Text = relayServiceStatus;
+                this.textAauServiceStatus.Text = aauServiceStatus;
+                textAsuServiceStatus.Text = asuServiceStatus;
+                this.textSraServiceStatus.Text = sraServiceStatus;
+                this.textAsaServiceStatus.Text = asaServiceStatus;
             }
             else
             {
