@@ -53,7 +53,7 @@ namespace ElmeLio
                     return sc.Status.ToString(); // Status of the service (Running, Stopped, etc)
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return "Not installed"; // Returns if the service is not installed or cannot be accessed
             }
@@ -77,9 +77,9 @@ namespace ElmeLio
                     return "N/A"; // The process is not running
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                return $"Error";
+                return "Error";
             }
         }
 
@@ -187,7 +187,7 @@ namespace ElmeLio
                     textAgentVersion.Text = agentVersion;
                     textInstallDir.Text = baseDir;
                     textCid.Text = customerID;
-                    textMid.Text = machineID.ToString();
+                    textMid.Text = machineID;
                     textOemid.Text = oemID;
                     textSkipCol.Text = skipCollectors;
                     textFirstTu.Text = firstTU;
