@@ -1,4 +1,5 @@
 using System;
+using System.Net;
 using System.Net.Sockets;
 using System.Windows.Forms;
 
@@ -22,7 +23,7 @@ namespace ElmeLio
                 textResult.Text = "Enter a host.";
                 return;
             }
-            if (!int.TryParse(textPort.Text.Trim(), out int port) || port < 1 || port > 65535)
+            if (!int.TryParse(textPort.Text.Trim(), out int port) || port < 1 || port > IPEndPoint.MaxPort)
             {
                 textResult.Text = "The port must be a whole number from 1 to 65535.";
                 return;

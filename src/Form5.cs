@@ -1,5 +1,6 @@
 using Microsoft.Win32;
 using System;
+using System.Net;
 using System.Windows.Forms;
 
 namespace ElmeLio
@@ -64,7 +65,7 @@ namespace ElmeLio
 
         private static bool IsPort(string text)
         {
-            return int.TryParse(text, out int port) && port >= 1 && port <= 65535;
+            return int.TryParse(text, out int port) && port >= 1 && port <= IPEndPoint.MaxPort;
         }
 
         // Writes the value with the registry kind it already has; a new value is written as a string
